@@ -1,0 +1,39 @@
+using System.Windows.Forms;
+using Encryption_Project;
+using Xunit;
+
+namespace Projekat_1.Tests
+{
+    public class Form1Tests
+    {
+        private static string Press(string button, string side, string text, string key)
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                form.Controls[side + "Input"].Text = text;
+                form.Controls[side + "Key"].Text = key;
+                ((Button)form.Controls[button]).PerformClick();
+                return (string)((DataGridView)form.Controls[side + "Result"]).Rows[0].Cells[0].Value;
+            }
+        }
+
+        [Fact]
+        public void PolibiusEncryptsRowThenColumn()
+        {
+            Assert.Equal("23153131345234423114", Press("Polibius", "encrypt", "Hello World", "KEY"));
+        }
+
+        [Fact]
+        public void VigenereEncrypts()
+        {
+            Assert.Equal("Rijvs Gspvh", Press("Vignere", "encrypt", "Hello World", "KEY"));
+        }
+
+        [Fact]
+        public void VigenereDecrypts()
+        {
+            Assert.Equal("Hello World", Press("VignereDecrypt", "decrypt", "Rijvs Gspvh", "key"));
+        }
+    }
+}
