@@ -6,6 +6,7 @@ namespace Encryption_Project
 {
     public class DecryptPolibius
     {
+        public Polibius polibius = new Polibius();
 
         public string DecryptPolibiusMethod(string input, string key)
         {
@@ -18,47 +19,28 @@ namespace Encryption_Project
         { "V", "W", "X", "Y", "Z" }
     };
 
-            key = new string(key.Distinct().ToArray()).ToUpper();
-            int keyLength = key.Length;
-            int[] keyIndices = new int[keyLength];
-
-            for (int i = 0; i < keyLength; i++)
-            {
-                char cKey = key[i];
-                int index = -1;
-                for (int x = 0; x < alphabet.GetLength(0); x++)
-                {
-                    for (int j = 0; j < alphabet.GetLength(1); j++)
-                    {
-                        if (alphabet[x, j] == cKey.ToString())
-                        {
-                            index = j;
-                            break;
-                        }
-                    }
-                    if (index != -1)
-                    {
-                        break;
-                    }
-                }
-                keyIndices[i] = index;
-            }
-
-
             StringBuilder result = new StringBuilder();
-            int keyIndex = 0;
+            string place = "";
 
             foreach (char ch in input)
             {
                 if (char.IsDigit(ch))
                 {
-                    int row = int.Parse(ch.ToString()) - 1;
-                    int col = keyIndices[keyIndex];
-                    if (row >= 0 && row < alphabet.GetLength(0) && col >= 0 && col < alphabet.GetLength(1))
+                    place += ch;
+                    if (place.Length == 2)
                     {
-                        result.Append(alphabet[row, col]);
+                        for (int row = 0; row < alphabet.GetLength(0); row++)
+                        {
+                            for (int col = 0; col < alphabet.GetLength(1); col++)
+                            {
+                                if (polibius.PolibiusMethod(alphabet[row, col], key) == place)
+                                {
+                                    result.Append(alphabet[row, col]);
+                                }
+                            }
+                        }
+                        place = "";
                     }
-                    keyIndex++;
                 }
                 else
                 {

@@ -25,6 +25,18 @@ namespace Projekat_1.Tests
         }
 
         [Fact]
+        public void PolibiusDecryptReadsTheKeyedTable()
+        {
+            Assert.Equal("ATTACKATDAW", Press("PolibiusDecrypt", "decrypt", "1144441113251144141152", "lemon"));
+        }
+
+        [Fact]
+        public void PolibiusDecryptKeepsOtherCharactersAndSkipsEmptyPlaces()
+        {
+            Assert.Equal("H E ", new DecryptPolibius().DecryptPolibiusMethod("23 15 55", "KEY"));
+        }
+
+        [Fact]
         public void VigenereEncrypts()
         {
             Assert.Equal("Rijvs Gspvh", Press("Vignere", "encrypt", "Hello World", "KEY"));
