@@ -19,7 +19,7 @@ namespace Encryption_Project
             int inputIndex = 0;
             for (int keyIndex = 0; keyIndex < key.Length; keyIndex++)
             {
-                int column = key.IndexOf(keyIndex.ToString());
+                int column = key.IndexOf(key.OrderBy(c => c).ElementAt(keyIndex));
 
                 for (int i = 0; i < rows; i++)
                 {

@@ -36,7 +36,7 @@ namespace Encryption_Project
             key = new string(key.ToCharArray().Distinct().ToArray());
 
 
-            foreach (char keyChar in key)
+            foreach (char keyChar in key.OrderBy(c => c))
             {
                 int column = key.IndexOf(keyChar);
 

@@ -47,5 +47,17 @@ namespace Projekat_1.Tests
         {
             Assert.Equal("Hello World", Press("VignereDecrypt", "decrypt", "Rijvs Gspvh", "key"));
         }
+
+        [Fact]
+        public void TranspositionEncryptsColumnsInKeyOrder()
+        {
+            Assert.Equal("eoodl r HlWl", Press("Transposition", "encrypt", "Hello World", "201"));
+        }
+
+        [Fact]
+        public void TranspositionDecryptsColumnsInKeyOrder()
+        {
+            Assert.Equal("Hello World ", Press("TranspositionDecrypt", "decrypt", "eoodHlWll r ", "KEY"));
+        }
     }
 }
