@@ -11,7 +11,7 @@ namespace Encryption_Project
             StringBuilder decryptedMessage = new StringBuilder();
 
             int columns = key.Length;
-            int rows = (int)Math.Ceiling((double)input.Length / columns);
+            int rows = (int)Math.Ceiling((double)input.Length / Math.Max(columns, 1));
 
             char[,] grid = new char[rows, columns];
 
@@ -19,7 +19,7 @@ namespace Encryption_Project
             int inputIndex = 0;
             for (int keyIndex = 0; keyIndex < key.Length; keyIndex++)
             {
-                int column = key.IndexOf(key.OrderBy(c => c).ElementAt(keyIndex));
+                int column = Enumerable.Range(0, key.Length).OrderBy(c => key[c]).ElementAt(keyIndex);
 
                 for (int i = 0; i < rows; i++)
                 {

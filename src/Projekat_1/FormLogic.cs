@@ -135,7 +135,7 @@ namespace Encryption_Project
                                 {
                                     alphabet[x, n] = alphabet[x, n + 1];
                                 }
-                                alphabet[x, alphabet.GetLength(1) - 1] = "";
+                                alphabet[x, alphabet.GetLength(1) - 1] = cKey.ToString();
                             }
                             break;
                         }

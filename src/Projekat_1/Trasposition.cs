@@ -10,7 +10,7 @@ namespace Encryption_Project
         {
 
             char[] text = input.ToCharArray();
-            int lines = (int)Math.Ceiling((double)text.Length / key.Length);
+            int lines = (int)Math.Ceiling((double)text.Length / Math.Max(key.Length, 1));
             char[,] grid = new char[lines, key.Length];
             int index = 0;
 
@@ -33,13 +33,10 @@ namespace Encryption_Project
 
 
             StringBuilder encryptedMessage = new StringBuilder();
-            key = new string(key.ToCharArray().Distinct().ToArray());
 
 
-            foreach (char keyChar in key.OrderBy(c => c))
+            foreach (int column in Enumerable.Range(0, key.Length).OrderBy(c => key[c]))
             {
-                int column = key.IndexOf(keyChar);
-
                 for (int i = 0; i < lines; i++)
                 {
                     encryptedMessage.Append(grid[i, column]);

@@ -10,7 +10,7 @@ namespace Encryption_Project
 
             int keylenght = key.Length;
 
-            for (int i = 0; i < input.Length; i++)
+            for (int i = 0; i < input.Length && keylenght > 0; i++)
             {
                 char cipherText = input[i];
                 char cipherKey = char.ToLower(key[i % keylenght]);

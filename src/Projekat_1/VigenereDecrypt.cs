@@ -12,7 +12,7 @@ namespace Encryption_Project
             key = key.ToUpper();
             StringBuilder result = new StringBuilder();
 
-            for (int i = 0; i < input.Length; i++)
+            for (int i = 0; i < input.Length && key.Length > 0; i++)
             {
                 char currentChar = input[i];
                 char keyChar = key[i % key.Length];

@@ -22,42 +22,49 @@ namespace Projekat_1.Tests
         public void PolibiusEncryptsRowThenColumn()
         {
             Assert.Equal("23153131345234423114", Press("Polibius", "encrypt", "Hello World", "KEY"));
+            Assert.Equal("23153232345234423214", Press("Polibius", "encrypt", "Hello World", "LEMON"));
         }
 
         [Fact]
         public void PolibiusDecryptReadsTheKeyedTable()
         {
-            Assert.Equal("ATTACKATDAW", Press("PolibiusDecrypt", "decrypt", "1144441113251144141152", "lemon"));
+            Assert.Equal("ATTACKATDAWN", Press("PolibiusDecrypt", "decrypt", "114444111325114414115235", "lemon"));
         }
 
         [Fact]
-        public void PolibiusDecryptKeepsOtherCharactersAndSkipsEmptyPlaces()
+        public void PolibiusDecryptKeepsOtherCharactersAndSkipsPlacesOutsideTheTable()
         {
-            Assert.Equal("H E ", new DecryptPolibius().DecryptPolibiusMethod("23 15 55", "KEY"));
+            Assert.Equal("H E ", new DecryptPolibius().DecryptPolibiusMethod("23 15 66", "KEY"));
         }
 
         [Fact]
         public void VigenereEncrypts()
         {
             Assert.Equal("Rijvs Gspvh", Press("Vignere", "encrypt", "Hello World", "KEY"));
+            Assert.Equal("", Press("Vignere", "encrypt", "Hello World", ""));
         }
 
         [Fact]
         public void VigenereDecrypts()
         {
             Assert.Equal("Hello World", Press("VignereDecrypt", "decrypt", "Rijvs Gspvh", "key"));
+            Assert.Equal("", Press("VignereDecrypt", "decrypt", "Rijvs Gspvh", ""));
         }
 
         [Fact]
         public void TranspositionEncryptsColumnsInKeyOrder()
         {
             Assert.Equal("eoodl r HlWl", Press("Transposition", "encrypt", "Hello World", "201"));
+            Assert.Equal("e llWdHorlo ", Press("Transposition", "encrypt", "Hello World", "KEEY"));
+            Assert.Equal("", Press("Transposition", "encrypt", "Hello World", ""));
         }
 
         [Fact]
         public void TranspositionDecryptsColumnsInKeyOrder()
         {
             Assert.Equal("Hello World ", Press("TranspositionDecrypt", "decrypt", "eoodHlWll r ", "KEY"));
+            Assert.Equal("Hello World ", Press("TranspositionDecrypt", "decrypt", "e llWdHorlo ", "KEEY"));
+            Assert.Equal("", Press("TranspositionDecrypt", "decrypt", "eoodHlWll r ", ""));
         }
     }
 }
