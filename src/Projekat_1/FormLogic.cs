@@ -14,7 +14,7 @@ namespace Encryption_Project
 
         public Polibius polibius = new Polibius();
         public Vigenere vignere = new Vigenere();
-        public Trasnsposition trasnsposition = new Trasnsposition();
+        public Transposition transposition = new Transposition();
 
 
         public DecryptPolibius decryptpolibius = new DecryptPolibius();
@@ -51,7 +51,7 @@ namespace Encryption_Project
             encryptResult.Columns.Clear();
             string text = encryptInput.Text;
             string key = encryptKey.Text;
-            string result = trasnsposition.TranspositionCipherMethod(text, key);
+            string result = transposition.TranspositionCipherMethod(text, key);
             column = new DataGridViewTextBoxColumn();
             encryptResult.Columns.Add(column);
             column.HeaderText = "Transposition result";

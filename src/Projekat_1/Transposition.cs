@@ -4,7 +4,7 @@ using System.Text;
 
 namespace Encryption_Project
 {
-    public class Trasnsposition
+    public class Transposition
     {
         public string TranspositionCipherMethod(string input, String key)
         {
