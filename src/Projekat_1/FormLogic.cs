@@ -13,13 +13,13 @@ namespace Encryption_Project
         }
 
         public Polibius polibius = new Polibius();
-        public Vigenere vignere = new Vigenere();
+        public Vigenere vigenere = new Vigenere();
         public Transposition transposition = new Transposition();
 
 
         public DecryptPolibius decryptpolibius = new DecryptPolibius();
         public DecryptTransposition decrypttransposition = new DecryptTransposition();
-        public VigenereDecrypt decryptvignere = new VigenereDecrypt();
+        public VigenereDecrypt decryptvigenere = new VigenereDecrypt();
         public DataGridViewColumn column = new DataGridViewTextBoxColumn();
 
         private void Polibius_Click_1(object sender, EventArgs e)
@@ -39,7 +39,7 @@ namespace Encryption_Project
             encryptResult.Columns.Clear();
             string text = encryptInput.Text;
             string key = encryptKey.Text;
-            string result = vignere.VignereMethod(text, key);
+            string result = vigenere.VigenereMethod(text, key);
             column = new DataGridViewTextBoxColumn();
             encryptResult.Columns.Add(column);
             column.HeaderText = "Vignere result";
@@ -87,7 +87,7 @@ namespace Encryption_Project
             decryptResult.Columns.Clear();
             string text = decryptInput.Text;
             string key = decryptKey.Text;
-            string result = decryptvignere.VigenereDecryptMethod(text, key);
+            string result = decryptvigenere.VigenereDecryptMethod(text, key);
             column = new DataGridViewTextBoxColumn();
             decryptResult.Columns.Add(column);
             column.HeaderText = "Decrypt Vignere result";

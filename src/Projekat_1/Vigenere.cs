@@ -4,7 +4,7 @@ namespace Encryption_Project
 {
     public class Vigenere
     {
-        public string VignereMethod(string input, string key)
+        public string VigenereMethod(string input, string key)
         {
             string result = "";
 
