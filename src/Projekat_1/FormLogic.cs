@@ -117,10 +117,10 @@ namespace Encryption_Project
 
 
             key = new string(key.Distinct().ToArray()).ToUpper();
-            int keylenght = key.Length;
+            int keyLength = key.Length;
 
 
-            for (int i = 0; i < keylenght; i++)
+            for (int i = 0; i < keyLength; i++)
             {
                 char cKey = key[i];
                 for (int x = 0; x < alphabet.GetLength(0); x++)

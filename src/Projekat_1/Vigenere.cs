@@ -8,27 +8,26 @@ namespace Encryption_Project
         {
             string result = "";
 
-            int keylenght = key.Length;
+            int keyLength = key.Length;
 
-            for (int i = 0; i < input.Length && keylenght > 0; i++)
+            for (int i = 0; i < input.Length && keyLength > 0; i++)
             {
-                char cipherText = input[i];
-                char cipherKey = char.ToLower(key[i % keylenght]);
+                char currentChar = input[i];
+                char cipherKey = char.ToLower(key[i % keyLength]);
 
 
-                if (char.IsLetter(cipherText))
+                if (char.IsLetter(currentChar))
                 {
-                    char offset = char.IsUpper(cipherText) ? 'A' : 'a';
-                    char encryptedChar = (char)((cipherText - offset + cipherKey - 'a') % 26 + offset);
+                    char offset = char.IsUpper(currentChar) ? 'A' : 'a';
+                    char encryptedChar = (char)((currentChar - offset + cipherKey - 'a') % 26 + offset);
                     result += encryptedChar;
                 }
                 else
                 {
-                    result += cipherText;
+                    result += currentChar;
                 }
             }
-            input = result;
-            return input;
+            return result;
         }
     }
 }
